@@ -9,16 +9,6 @@ using System.Web.UI.HtmlControls;
 
 public partial class DateTimePickerUC : FT.BaseUC
 {
-    protected new DefaultProfile Profile
-    {
-        get { return (DefaultProfile)this.Context.Profile; }
-    }
-
-    protected new ASP.global_asax ApplicationInstance
-    {
-        get { return (ASP.global_asax)this.Context.ApplicationInstance; }
-    } 
-
     public string TextClass
     {
        set

@@ -1,0 +1,6 @@
+namespace FT
+{
+    public class BaseUC : System.Web.UI.UserControl
+    {
+    }
+}

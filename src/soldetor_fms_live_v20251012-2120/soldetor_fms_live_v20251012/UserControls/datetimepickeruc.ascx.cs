@@ -52,6 +52,11 @@ public partial class DateTimePickerUC : FT.BaseUC
             if (value.Length > 0)
             {
                 txtDate.Attributes["DateFormat"] = value;
+
+                if (txtDate.Attributes["TodayDate"] == "Y")
+                {
+                    TodayDate = "Y";
+                }
             }
 
         }

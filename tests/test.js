@@ -18,6 +18,7 @@ async function test(name, run) {
 (async () => {
     const home = await load("/Default.aspx"), page = await load("/TestPage.aspx");
     const $ = id => page.getElementById(id), box = id => $(id + "_txtDate");
+    const typed = (id, key) => box(id).dispatchEvent(new page.defaultView.KeyboardEvent("keypress", { key, cancelable: true }));
     const row = id => box(id).closest("table").outerHTML.replaceAll(id, "");
     await test("label and look", () => assert.deepEqual([$("Look_TdDisplay").textContent, $("Look_TdDisplay").className,
         box("Look").className, box("Look").tabIndex, $("Look_imgCal").tabIndex], ["From", "dc", "tc", 3, 4]));
@@ -32,6 +33,14 @@ async function test(name, run) {
         && box("Month").readOnly && !box("Plain").readOnly));
     await test("TextFocus and SetFocus", () => assert.deepEqual([page.activeElement.id, home.activeElement.id], ["Look_txtDate", "ToDate_txtDate"]));
     await test("an empty value changes nothing", () => assert.equal(row("Empty"), row("Plain")));
+    await test("picking a day", () => {
+        $("Month_imgCal").click();
+        page.querySelectorAll("#dtpCal a")[1].click();
+        [...page.querySelectorAll("#dtpCal a")].find(a => a.text == "5").click();
+        assert.deepEqual([box("Month").value, $("dtpCal")], [dayMMM(new Date(now.getFullYear(), now.getMonth() + 1, 5)), null]);
+    });
+    await test("a disabled picker opens nothing", () => assert.equal($("Off_imgCal").click() || $("dtpCal"), null));
+    await test("letters only where AlphaAllowed", () => assert.ok(!typed("Plain", "a") && typed("Plain", "1") && typed("Look", "a")));
     console.log(`${passed} passed, ${failed} failed`);
     process.exit(failed ? 1 : 0);
 })();

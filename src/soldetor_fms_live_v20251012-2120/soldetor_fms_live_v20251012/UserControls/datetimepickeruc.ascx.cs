@@ -78,8 +78,7 @@ public partial class DateTimePickerUC : FT.BaseUC
                     }
                     else
                     {
-                        string sFormat = txtDate.Attributes["DateFormat"].ToString();
-                        txtDate.Value = DateTime.Now.ToString(sFormat);
+                        txtDate.Value = DateTime.Now.ToString(txtDate.Attributes["DateFormat"]);
                     }
                 }
                 else
